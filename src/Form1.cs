@@ -275,12 +275,12 @@ namespace PCI_DIO
 
                 //---DIO Single IO------------
                 //Input 
-                for (i = 0; i < 32; i++)
+                for (i = 0; i < 64; i++)
                 {
                     //input normal close
                     rc = CPCI_DIO.CS_PCI_DIO_get_single_input(gCardNo, i, ref wInput);
-                    // Only channels 0–31 are read and written per tick, matching the four 8-bit
-                    // ports above. The controls for 32–63 are not updated here.
+                    // All 64 channels are read and written per tick, while the hex words above show
+                    // only the four 8-bit ports 0–3.
                     if (wInput == 1)
                         txtInput[i].BackColor = System.Drawing.Color.Red;
                     else //input normal open
@@ -290,7 +290,7 @@ namespace PCI_DIO
                     if (ButtonOutput_checkBox.Checked == false)
                     {
                         // While the hex Output button is up, every tick forces each channel to
-                        // match its button. Any other write to channels 0–31 is overwritten on the
+                        // match its button. Any other write to channels 0–63 is overwritten on the
                         // next tick.
                         if (chkOutput[i].Checked == true)
                             rc = CPCI_DIO.CS_PCI_DIO_set_single_output(gCardNo, i, 1);
@@ -378,9 +378,9 @@ namespace PCI_DIO
             if (Edge_item[0].Checked == true)
                 Edge_Ctrl = 0x0000;
             else if (Edge_item[1].Checked == true)
-                Edge_Ctrl = 0x1111;
+                Edge_Ctrl = 0x0055;
             else if (Edge_item[2].Checked == true)
-                Edge_Ctrl = 0x2222;
+                Edge_Ctrl = 0x00AA;
 
             //interrupt set
             rc = CPCI_DIO.CS_PCI_DIO_set_int_factor(gCardNo, Edge_Ctrl);

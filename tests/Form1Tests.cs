@@ -123,7 +123,7 @@ namespace PCI_DIO.Tests
                 Assert.Equal("21", Text(form, "Get_Output_textBox"));
                 Assert.Equal("21", Text(form, "Input_textBox"));
                 var txtInput = Field<TextBox[]>(form, "txtInput");
-                for (int i = 0; i < 32; i++)
+                for (int i = 0; i < 64; i++)
                     Assert.Equal(i == 0 || i == 5 ? Color.Red : Color.White, txtInput[i].BackColor);
 
                 Check(form, "chkOutput5", false);
@@ -222,6 +222,40 @@ namespace PCI_DIO.Tests
                 Assert.False(Field<Timer>(form, "timer1").Enabled);
                 ushort wVer = 0;
                 Assert.NotEqual(0, CPCI_DIO.CS_PCI_DIO_get_fpga_version(0, ref wVer));
+            }
+        }
+    
+        [Fact]
+        public void Falling_edge_is_written_in_the_factor_layout_the_display_reads()
+        {
+            using (var form = OpenCard())
+            {
+                for (int i = 0; i < 4; i++)
+                    Check(form, "Int_DI" + i + "_checkBox", true);
+                Check(form, "Falling_Edge_radioButton", true);
+                Click(form, "Interrupt_Set_button");
+                Tick(form);
+                Assert.Equal(new[] { "1", "1", "1", "1" },
+                    new[] { 0, 1, 2, 3 }.Select(i => Text(form, "Int" + i + "_Factor_textBox")).ToArray());
+
+                Check(form, "chkOutput1", true);
+                Tick(form);
+                Assert.Equal(new ushort[] { 0, 0, 0, 0 }, Field<ushort[]>(form, "CallBacktest_Int"));
+                Check(form, "chkOutput1", false);
+                Tick(form);
+                Assert.Equal(new ushort[] { 0, 1, 0, 0 }, Field<ushort[]>(form, "CallBacktest_Int"));
+            }
+        }
+
+        [Fact]
+        public void Channels_32_to_63_are_polled_too()
+        {
+            using (var form = OpenCard())
+            {
+                Check(form, "chkOutput40", true);
+                Tick(form);
+                Tick(form);
+                Assert.Equal(Color.Red, Field<TextBox[]>(form, "txtInput")[40].BackColor);
             }
         }
     }
