@@ -24,6 +24,12 @@ namespace PCI_DIO.Tests
             return Field<TextBox>(form, name).Text;
         }
 
+        /// <summary>The texts of the four DI0-DI3 fields named prefix + i + suffix.</summary>
+        private static string[] DITexts(Form1 form, string prefix, string suffix)
+        {
+            return new[] { 0, 1, 2, 3 }.Select(i => Text(form, prefix + i + suffix)).ToArray();
+        }
+
         private static void Click(Form1 form, string name)
         {
             Field<Button>(form, name).PerformClick();
@@ -173,14 +179,10 @@ namespace PCI_DIO.Tests
             using (var form = RaiseDI0AndDI2())
             {
                 Tick(form);
-                Assert.Equal(new[] { "1", "0", "1", "0" },
-                    new[] { 0, 1, 2, 3 }.Select(i => Text(form, "Int_DI" + i + "_Cnt_textBox")).ToArray());
-                Assert.Equal(new[] { "0", "0", "1", "0" },
-                    new[] { 0, 1, 2, 3 }.Select(i => Text(form, "Event" + i + "_textBox")).ToArray());
-                Assert.Equal(new[] { "1", "0", "1", "0" },
-                    new[] { 0, 1, 2, 3 }.Select(i => Text(form, "Int" + i + "_Sts_textBox")).ToArray());
-                Assert.Equal(new[] { "0", "0", "0", "0" },
-                    new[] { 0, 1, 2, 3 }.Select(i => Text(form, "Int" + i + "_Factor_textBox")).ToArray());
+                Assert.Equal(new[] { "1", "0", "1", "0" }, DITexts(form, "Int_DI", "_Cnt_textBox"));
+                Assert.Equal(new[] { "0", "0", "1", "0" }, DITexts(form, "Event", "_textBox"));
+                Assert.Equal(new[] { "1", "0", "1", "0" }, DITexts(form, "Int", "_Sts_textBox"));
+                Assert.Equal(new[] { "0", "0", "0", "0" }, DITexts(form, "Int", "_Factor_textBox"));
             }
         }
 
@@ -207,8 +209,7 @@ namespace PCI_DIO.Tests
                 Tick(form);
                 Check(form, "chkOutput0", true);
                 Tick(form);
-                Assert.Equal(new[] { "0", "0", "0", "0" },
-                    new[] { 0, 1, 2, 3 }.Select(i => Text(form, "Int" + i + "_Sts_textBox")).ToArray());
+                Assert.Equal(new[] { "0", "0", "0", "0" }, DITexts(form, "Int", "_Sts_textBox"));
                 Assert.Equal(new ushort[] { 1, 0, 1, 0 }, Field<ushort[]>(form, "CallBacktest_Int"));
             }
         }
@@ -235,8 +236,7 @@ namespace PCI_DIO.Tests
                 Check(form, "Falling_Edge_radioButton", true);
                 Click(form, "Interrupt_Set_button");
                 Tick(form);
-                Assert.Equal(new[] { "1", "1", "1", "1" },
-                    new[] { 0, 1, 2, 3 }.Select(i => Text(form, "Int" + i + "_Factor_textBox")).ToArray());
+                Assert.Equal(new[] { "1", "1", "1", "1" }, DITexts(form, "Int", "_Factor_textBox"));
 
                 Check(form, "chkOutput1", true);
                 Tick(form);
