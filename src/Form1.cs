@@ -340,9 +340,17 @@ namespace PCI_DIO
             // buttons.
             if (ButtonOutput_checkBox.Checked == true)
             {
-                // Text that is not a hex number fitting in 32 bits throws here, before any port is
-                // written.
-                OutputData = Convert.ToUInt32(Output_textBox.Text, 16);  //轉成INT
+                // Text that is not a hex number fitting in 32 bits writes no port, and the button
+                // goes back up.
+                try
+                {
+                    OutputData = Convert.ToUInt32(Output_textBox.Text, 16);  //轉成INT
+                }
+                catch (Exception ex) when (ex is FormatException || ex is ArgumentException || ex is OverflowException)
+                {
+                    ButtonOutput_checkBox.Checked = false;
+                    return;
+                }
                 OutputData &= 0xffffffff;
 
                 for (i = 0; i < 4; i++)

@@ -152,8 +152,12 @@ namespace PCI_DIO.Tests
                 Assert.Equal("1A2B3C4D", Text(form, "Input_textBox"));
 
                 Check(form, "ButtonOutput_checkBox", false);
-                Field<TextBox>(form, "Output_textBox").Text = "12G4";
-                Assert.Throws<FormatException>(() => Check(form, "ButtonOutput_checkBox", true));
+                foreach (var text in new[] { "12G4", "" })
+                {
+                    Field<TextBox>(form, "Output_textBox").Text = text;
+                    Check(form, "ButtonOutput_checkBox", true);
+                    Assert.False(Field<CheckBox>(form, "ButtonOutput_checkBox").Checked);
+                }
                 Tick(form);
                 Assert.Equal("1A2B3C4D", Text(form, "Get_Output_textBox"));
             }
