@@ -7,7 +7,7 @@ namespace PCI_DIO
     public partial class Form1 : Form
     {
         //---------- PCI-DIO ---------------
-        private byte exis_DIOtcard = 0;
+        private byte exist_DIOcard = 0;
         private byte gCardNo = 0;
         /// <summary>
         /// Holds up to 16 card numbers, in the order open_card reports them.
@@ -190,11 +190,11 @@ namespace PCI_DIO
 
             CmbCardNo.Items.Clear();   //清除下拉式按鈕上所有內容
 
-            rc = CPCI_DIO.CS_PCI_DIO_open_card(ref exis_DIOtcard);
-            if (exis_DIOtcard > 0)
+            rc = CPCI_DIO.CS_PCI_DIO_open_card(ref exist_DIOcard);
+            if (exist_DIOcard > 0)
             {
                 // gCardNoList holds 16 entries, so more than 16 cards would index past its end.
-                for (i = 0; i < exis_DIOtcard; i++)
+                for (i = 0; i < exist_DIOcard; i++)
                 {
                     rc = CPCI_DIO.CS_PCI_DIO_get_card_no(i, ref w_CardNo);
                     gCardNoList[i] = w_CardNo;
