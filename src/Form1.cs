@@ -251,7 +251,6 @@ namespace PCI_DIO
                 //輸入輸出入顯示，每次更新4Bytes
                 for (i = 0; i < 4; i++)
                 {
-                    wtempIn = 0;
                     rc = CPCI_DIO.CS_PCI_DIO_get_input(gCardNo, i, ref byData); //轉成UINT
 
                     wtempIn = byData;
@@ -261,7 +260,6 @@ namespace PCI_DIO
 
                     wInputport |= wtempIn;
 
-                    wtempOut = 0;
                     rc = CPCI_DIO.CS_PCI_DIO_get_output(gCardNo, i, ref byData); //轉成UINT
 
                     wtempOut = byData;
@@ -351,11 +349,9 @@ namespace PCI_DIO
                     ButtonOutput_checkBox.Checked = false;
                     return;
                 }
-                OutputData &= 0xffffffff;
 
                 for (i = 0; i < 4; i++)
                 {
-                    data = 0;
                     // This is the reverse of the packing in the timer. For example, "1A2B3C4D"
                     // writes 0x4D to port 0, 0x3C to port 1, 0x2B to port 2 and 0x1A to port 3.
                     data = (byte)(OutputData >> (i * 8));
